@@ -1,11 +1,19 @@
 using System.Linq;
 using System.Windows.Forms;
+using I8120PM_DotNET;
 using Xunit;
 
 namespace Power_Meter.Tests
 {
     public class MainWindowTests
     {
+        const string NotActive = "I-8120W does not activate!!\nPlease activate I-8120W first!!";
+
+        static string[] Rows(Form_Main main)
+        {
+            return Ui.Get<ListView>(main, "ListView_AllMeter").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
         [Theory]
         [InlineData("zh-TW", 0)]
         [InlineData("zh-CN", 1)]
@@ -25,6 +33,129 @@ namespace Power_Meter.Tests
             {
                 Ui.Close(main);
             }
+        }
+
+        [Fact]
+        public void Activate_InTheChosenSlot_ListsTheCardsMeterIDsInOrder()
+        {
+            Form_Main main = Ui.OpenMain("Slot3Bus.txt");
+            try
+            {
+                Ui.Get<ComboBox>(main, "ComboBox_Slot").SelectedIndex = 2;
+                Ui.Click(main, "Btn_Active");
+                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void Activate_WithTheCardInAnotherSlot_ShowsTheErrorAndKeepsTheList()
+        {
+            Form_Main main = Ui.OpenMain("Slot3Bus.txt");
+            try
+            {
+                ComboBox slots = Ui.Get<ComboBox>(main, "ComboBox_Slot");
+                slots.SelectedIndex = 2;
+                Ui.Click(main, "Btn_Active");
+                slots.SelectedIndex = 0;
+                Assert.Equal(new[] { "When getting PMIDs,an error happened!(1)!" }, Ui.Answering(() => Ui.Click(main, "Btn_Active")));
+                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void StatusLamps_ShowCanOnAndEachMetersStatus()
+        {
+            Form_Main main = Ui.Activated("Slot1Bus.txt");
+            try
+            {
+                ListView list = Ui.Get<ListView>(main, "ListView_AllMeter");
+                Ui.WaitFor(() => list.Items[0].ImageIndex == 1);
+                Assert.True(Ui.Get<PictureBox>(main, "PBox_ON").Visible);
+                Assert.False(Ui.Get<PictureBox>(main, "PBox_OFF").Visible);
+                Assert.Equal(0, list.Items[1].ImageIndex);
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void PowerValues_OfThePickedMeter_ShowWhileAutoResponseRuns_InTheChosenLanguage()
+        {
+            Form_Main main = Ui.Activated("Slot1Bus.txt");
+            try
+            {
+                TextBox ch1 = Ui.Get<TextBox>(main, "TBox_CH1");
+                TextBox ch4 = Ui.Get<TextBox>(main, "TBox_CH4");
+                Ui.Get<ListView>(main, "ListView_AllMeter").Items[0].Selected = true;
+                Ui.Click(main, "Btn_Start");
+                Ui.WaitFor(() => ch1.Text.StartsWith("V: 230.00000"));
+                Assert.Equal("V: 230.00000\r\nI: 5.00000\r\nkW: 1.10000\r\nkvar: 0.20000\r\nkVA: 1.20000\r\n" +
+                    "PF: 0.95000\r\nkWh : 1500.00000\r\nkvarh : 40.00000\r\nkVAh : 1600.00000\r\n", ch1.Text);
+                Assert.StartsWith("V: 233.00000\r\nI: 8.00000\r\n", ch4.Text);
+
+                Globals.MainLanguage = 0;
+                Ui.WaitFor(() => ch1.Text.StartsWith("電壓: 230.00000\r\n電流: 5.00000\r\n實功率: 1.10000\r\n"));
+
+                Ui.Click(main, "Btn_Stop");
+                Ui.WaitFor(() => ch1.Text.StartsWith("電壓: 0.00000\r\n"));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void ResetFirmware_ReloadsTheCardsMeterList()
+        {
+            Form_Main main = Ui.Activated("Slot1Bus.txt");
+            try
+            {
+                Assert.Equal(0u, I8120PM.I8120PM_SetPMIDs(1, 1, new byte[] { 0x02 }));
+                Ui.Click(main, "Btn_ResetFirmware");
+                Assert.Equal(new[] { "ID = 0x02" }, Rows(main));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void BeforeActivate_CardButtonsAreRefused()
+        {
+            Form_Main main = Ui.OpenMain("Slot1Bus.txt");
+            try
+            {
+                foreach (string button in new[] { "Btn_ResetFirmware", "Btn_Start", "Btn_Stop", "Btn_Parameter", "Button_AdvancedParameter" })
+                    Assert.Equal(new[] { NotActive }, Ui.Answering(() => Ui.Click(main, button)));
+                Assert.Equal(new Form[] { main }, Application.OpenForms.Cast<Form>());
+                Assert.False(Ui.Get<Timer>(main, "timer_Status").Enabled);
+                Assert.Empty(Rows(main));
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
+
+        [Fact]
+        public void Closing_ClosesTheCardInTheChosenSlot()
+        {
+            Form_Main main = Ui.Activated("Slot1Bus.txt");
+            Ui.Close(main);
+            byte status = 0;
+            Assert.NotEqual(0u, I8120PM.I8120PM_GetCANStatus(1, ref status));
         }
     }
 }
