@@ -127,6 +127,8 @@ namespace Power_Meter.Tests
                 if (dialog == null || Form.ActiveForm != dialog)
                     return;
                 timer.Stop();
+                // Lets the dialog handle its activation before it is driven.
+                Application.DoEvents();
                 try
                 {
                     inside(dialog);
