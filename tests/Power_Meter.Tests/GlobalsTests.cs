@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace Power_Meter.Tests
+{
+    /// <summary>
+    /// Runs in a temporary working folder, so that no log lands in the repository.
+    /// </summary>
+    public class GlobalsTests : IDisposable
+    {
+        const string Time = @"^\d\d:\d\d:\d\d";
+        readonly string previous = Environment.CurrentDirectory;
+        readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public GlobalsTests()
+        {
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = previous;
+            Directory.Delete(folder, true);
+        }
+
+        static string[] Read(string file)
+        {
+            string path = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\" + file;
+            return File.ReadAllLines(path, Encoding.GetEncoding("big5"));
+        }
+
+        [Fact]
+        public void LogErrorCode_StartsTheDaysErrorLogWithItsHeader_ThenAppendsBig5Lines()
+        {
+            Globals.LogErrorCode("電錶通訊錯誤");
+            Globals.LogErrorCode("second");
+            string[] lines = Read("ErrorLog.txt");
+            Assert.Equal(3, lines.Length);
+            Assert.Equal(" 時   間        Error Message ", lines[0]);
+            Assert.Matches(Time + "   電錶通訊錯誤$", lines[1]);
+            Assert.Matches(Time + "   second$", lines[2]);
+        }
+
+        [Fact]
+        public void LogSMS_StartsTheDaysSMSLogWithItsHeader_ThenAppendsBig5Lines()
+        {
+            Globals.LogSMS("0912345678", "電錶異常");
+            Globals.LogSMS("0987654321", "second");
+            string[] lines = Read("SMSLog.txt");
+            Assert.Equal(3, lines.Length);
+            Assert.Equal(" 時   間        電 話 號 碼        簡 訊 內 容 ", lines[0]);
+            Assert.Matches(Time + "        0912345678     電錶異常$", lines[1]);
+            Assert.Matches(Time + "        0987654321     second$", lines[2]);
+        }
+
+        [Fact]
+        public void LogMessage_AppendsBig5LinesToTheDaysGeneralLogWithoutHeader()
+        {
+            Globals.LogMessage("啟用電錶");
+            Globals.LogMessage("second");
+            string[] lines = Read("GeneralLog.txt");
+            Assert.Equal(2, lines.Length);
+            Assert.Matches(Time + " --- 啟用電錶$", lines[0]);
+            Assert.Matches(Time + " --- second$", lines[1]);
+        }
+
+        [Fact]
+        public void EVErrorMessage_GivesTheFixedTextOfKnownCodes_ElseNoDefine()
+        {
+            Assert.Equal("(05)HVDC isolation test failed", Globals.EVErrorMessage(5));
+            Assert.Equal("(100)SOC未達99%，類比電流無輸入", Globals.EVErrorMessage(100));
+            Assert.Equal("No define Error Code 24", Globals.EVErrorMessage(24));
+        }
+    }
+}
