@@ -39,8 +39,7 @@ namespace Power_Meter.Tests
         [Fact]
         public void ParameterDialog_ShowsTheCardsSettingsAndTicksItsMeterIDs()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Parameter(main, p =>
                 {
@@ -51,18 +50,13 @@ namespace Power_Meter.Tests
                     Assert.Equal(new[] { 1, 2 }, Ticked(p));
                     Assert.Equal("( 2 Meters Selected )", Ui.Get<Label>(p, "Label_SelectedCount").Text);
                 });
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void SetBaudRate_StoresTheChosenCode()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Parameter(main, p =>
                 {
@@ -71,19 +65,14 @@ namespace Power_Meter.Tests
                         Ui.Answering(() => Ui.Click(p, "Btn_SetBaudRate")));
                 });
                 Parameter(main, p => Assert.Equal(2, Ui.Get<ComboBox>(p, "ComboBox_BaudRate").SelectedIndex));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void SetAutoRespTime_StoresDecimalsRaisedToAtLeast100_AndRefusesOtherText()
         {
             const string Ok = "Set Auto Response Time OK! \n You need to reset the firmware to make the change enable!!";
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Parameter(main, p =>
                 {
@@ -108,18 +97,13 @@ namespace Power_Meter.Tests
                     Assert.Equal(new[] { Ok }, Ui.Answering(() => Ui.Click(p, "Btn_SetAutoRespTime")));
                 });
                 Parameter(main, p => Assert.Equal("300", Ui.Get<TextBox>(p, "TBox_AutoRespTime").Text));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void SetPMIDs_StoresTheTickedIDs_AndRefusesMoreThan45()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Parameter(main, p =>
                 {
@@ -141,18 +125,13 @@ namespace Power_Meter.Tests
                         Ui.Answering(() => Ui.Click(p, "Btn_SetPMIDs")));
                 });
                 Parameter(main, p => Assert.Equal(new[] { 1, 2, 0x10 }, Ticked(p)));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void AdvancedDialog_ListsTheMetersAndReadsTheChosenMetersFirmware()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Advanced(main, a =>
                 {
@@ -162,37 +141,27 @@ namespace Power_Meter.Tests
                     Ui.Click(a, "Button_ReadPowerMeterFirmware");
                     Assert.Equal("Firmware Ver : 0103.0", Ui.Get<Label>(a, "Label_PMFirmwareVersion").Text);
                 });
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void GetRatio_FillsTheFieldsWithTheMetersRatios()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Advanced(main, a =>
                 {
                     Ui.Click(a, "Button_GetMeterRatio");
                     Assert.Equal(new[] { "1", "100", "50" }, Ratios(a));
                 });
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void SetRatio_AfterYesStoresTheValues_AndRefusesBadFieldsOrNo()
         {
             const string Confirm = "This will change the Meter , PT and CT ratio of the Power Meter to the new values.  \nDo you really do it?";
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Advanced(main, a =>
                 {
@@ -214,18 +183,13 @@ namespace Power_Meter.Tests
                     Ui.Click(a, "Button_GetMeterRatio");
                     Assert.Equal(new[] { "2", "200", "75" }, Ratios(a));
                 });
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void ChangeID_MovesTheMeterToTheNewID_AndReportsAnOldIDWithNoMeter()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Advanced(main, a =>
                 {
@@ -251,11 +215,7 @@ namespace Power_Meter.Tests
                     Ui.Click(a, "Button_ReadPowerMeterFirmware");
                     Assert.Equal("Firmware Ver : 0102.0", Ui.Get<Label>(a, "Label_PMFirmwareVersion").Text);
                 });
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
     }
 }

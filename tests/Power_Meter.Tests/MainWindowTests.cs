@@ -20,79 +20,49 @@ namespace Power_Meter.Tests
         [InlineData("en-US", 2)]
         public void Start_ShowsSlotsOneToEightWithSlotOneChosen_InTheCulturesLanguage(string culture, int language)
         {
-            Form_Main main = Ui.OpenMain("Slot1Bus.txt", culture);
-            try
+            Ui.WithMain("Slot1Bus.txt", main =>
             {
                 ComboBox slots = Ui.Get<ComboBox>(main, "ComboBox_Slot");
                 Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, slots.Items.Cast<string>());
                 Assert.Equal(0, slots.SelectedIndex);
                 Assert.Equal(1, Globals.Main_Slot);
                 Assert.Equal(language, Globals.MainLanguage);
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            }, culture);
         }
 
         [Fact]
-        public void Activate_InTheChosenSlot_ListsTheCardsMeterIDsInOrder()
+        public void Activate_ListsTheMeterIDsOfTheCardInTheChosenSlot_ElseShowsTheErrorAndKeepsTheList()
         {
-            Form_Main main = Ui.OpenMain("Slot3Bus.txt");
-            try
-            {
-                Ui.Get<ComboBox>(main, "ComboBox_Slot").SelectedIndex = 2;
-                Ui.Click(main, "Btn_Active");
-                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
-        }
-
-        [Fact]
-        public void Activate_WithTheCardInAnotherSlot_ShowsTheErrorAndKeepsTheList()
-        {
-            Form_Main main = Ui.OpenMain("Slot3Bus.txt");
-            try
+            Ui.WithMain("Slot3Bus.txt", main =>
             {
                 ComboBox slots = Ui.Get<ComboBox>(main, "ComboBox_Slot");
                 slots.SelectedIndex = 2;
                 Ui.Click(main, "Btn_Active");
+                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
+
                 slots.SelectedIndex = 0;
                 Assert.Equal(new[] { "When getting PMIDs,an error happened!(1)!" }, Ui.Answering(() => Ui.Click(main, "Btn_Active")));
                 Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void StatusLamps_ShowCanOnAndEachMetersStatus()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 ListView list = Ui.Get<ListView>(main, "ListView_AllMeter");
                 Ui.WaitFor(() => list.Items[0].ImageIndex == 1);
                 Assert.True(Ui.Get<PictureBox>(main, "PBox_ON").Visible);
                 Assert.False(Ui.Get<PictureBox>(main, "PBox_OFF").Visible);
                 Assert.Equal(0, list.Items[1].ImageIndex);
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void PowerValues_OfThePickedMeter_ShowWhileAutoResponseRuns_InTheChosenLanguage()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 TextBox ch1 = Ui.Get<TextBox>(main, "TBox_CH1");
                 TextBox ch4 = Ui.Get<TextBox>(main, "TBox_CH4");
@@ -108,52 +78,37 @@ namespace Power_Meter.Tests
 
                 Ui.Click(main, "Btn_Stop");
                 Ui.WaitFor(() => ch1.Text.StartsWith("電壓: 0.00000\r\n"));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void ResetFirmware_ReloadsTheCardsMeterList()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            try
+            Ui.WithActivated("Slot1Bus.txt", main =>
             {
                 Assert.Equal(0u, I8120PM.I8120PM_SetPMIDs(1, 1, new byte[] { 0x02 }));
                 Ui.Click(main, "Btn_ResetFirmware");
                 Assert.Equal(new[] { "ID = 0x02" }, Rows(main));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void BeforeActivate_CardButtonsAreRefused()
         {
-            Form_Main main = Ui.OpenMain("Slot1Bus.txt");
-            try
+            Ui.WithMain("Slot1Bus.txt", main =>
             {
                 foreach (string button in new[] { "Btn_ResetFirmware", "Btn_Start", "Btn_Stop", "Btn_Parameter", "Button_AdvancedParameter" })
                     Assert.Equal(new[] { NotActive }, Ui.Answering(() => Ui.Click(main, button)));
                 Assert.Equal(new Form[] { main }, Application.OpenForms.Cast<Form>());
                 Assert.False(Ui.Get<Timer>(main, "timer_Status").Enabled);
                 Assert.Empty(Rows(main));
-            }
-            finally
-            {
-                Ui.Close(main);
-            }
+            });
         }
 
         [Fact]
         public void Closing_ClosesTheCardInTheChosenSlot()
         {
-            Form_Main main = Ui.Activated("Slot1Bus.txt");
-            Ui.Close(main);
+            Ui.WithActivated("Slot1Bus.txt", main => { });
             byte status = 0;
             Assert.NotEqual(0u, I8120PM.I8120PM_GetCANStatus(1, ref status));
         }

@@ -31,36 +31,38 @@ namespace Power_Meter.Tests
         }
 
         /// <summary>
-        /// Opens the main window as Program does, with the card on the bus of Data/busFile.
+        /// Opens the main window as Program does, with the card on the bus of Data/busFile, runs
+        /// body on it, then stops its timers, which belong to no container, and closes it.
         /// </summary>
-        public static Form_Main OpenMain(string busFile, string culture = "en-US")
+        public static void WithMain(string busFile, Action<Form_Main> body, string culture = "en-US")
         {
             Environment.SetEnvironmentVariable("I8120PM_BUS", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", busFile));
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
             Form_Main main = new Form_Main();
             main.Show();
             Application.DoEvents();
-            return main;
+            try
+            {
+                body(main);
+            }
+            finally
+            {
+                Get<System.Windows.Forms.Timer>(main, "timer_Status").Enabled = false;
+                Get<System.Windows.Forms.Timer>(main, "timer_PowerValue").Enabled = false;
+                main.Close();
+            }
         }
 
         /// <summary>
-        /// Opens the main window and activates the card in slot 1.
+        /// As WithMain, with the card activated in slot 1 first.
         /// </summary>
-        public static Form_Main Activated(string busFile)
+        public static void WithActivated(string busFile, Action<Form_Main> body)
         {
-            Form_Main main = OpenMain(busFile);
-            Click(main, "Btn_Active");
-            return main;
-        }
-
-        /// <summary>
-        /// Stops the main window's timers, which belong to no container, and closes it.
-        /// </summary>
-        public static void Close(Form_Main main)
-        {
-            Get<System.Windows.Forms.Timer>(main, "timer_Status").Enabled = false;
-            Get<System.Windows.Forms.Timer>(main, "timer_PowerValue").Enabled = false;
-            main.Close();
+            WithMain(busFile, main =>
+            {
+                Click(main, "Btn_Active");
+                body(main);
+            });
         }
 
         public static void WaitFor(Func<bool> condition)
