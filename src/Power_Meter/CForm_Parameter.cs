@@ -214,6 +214,9 @@ namespace Power_Meter
             uint AutoRespTime = 0;
             String Str;
             byte BaudRate = 0;
+            // Its own copy: Globals keeps the list that the main window's rows were built from.
+            byte PMIDCount = 0;
+            byte[] PMIDArray = new byte[45];
 
             // Hardware is read only on the first activation of this form instance. The flag is
             // cleared before any read, so a failed read is not retried when the form is activated
@@ -252,7 +255,7 @@ namespace Power_Meter
             ComboBox_BaudRate.SelectedIndex = BaudRate;
 
             //Read Power Meter IDs
-            Ret = I8120PM_DotNET.I8120PM.I8120PM_GetPMIDs(Globals.Main_Slot, ref Globals.Main_PMIDCount, Globals.Main_PMIDArray);
+            Ret = I8120PM_DotNET.I8120PM.I8120PM_GetPMIDs(Globals.Main_Slot, ref PMIDCount, PMIDArray);
             if (Ret != 0)
             {
                 MessageBox.Show("Error : " + Ret);
@@ -260,15 +263,15 @@ namespace Power_Meter
             }
 
             //Mark check for existing power meters
-            for (I = 0; I < Globals.Main_PMIDCount; I++)
+            for (I = 0; I < PMIDCount; I++)
             {
                 // List item index equals meter ID. Checking items here raises ItemCheck, which is
                 // how New_PMIDCount starts equal to the device's meter count.
-                ListView_PowerMeter.Items[(int)Globals.Main_PMIDArray[I]].Checked = true;
+                ListView_PowerMeter.Items[(int)PMIDArray[I]].Checked = true;
             }
             // Overwrites the label that ItemCheck already set. The text is the same because the
             // counter started at zero.
-            Str = string.Format("( {0} Meters Selected )", Globals.Main_PMIDCount);
+            Str = string.Format("( {0} Meters Selected )", PMIDCount);
             Label_SelectedCount.Text = Str;
         }
 

@@ -129,6 +129,34 @@ namespace Power_Meter.Tests
         }
 
         [Fact]
+        public void ReopeningTheParameterDialogAfterSetPMIDs_KeepsTheMainWindowsRowsUntilResetFirmware()
+        {
+            Ui.WithActivated("Slot1Bus.txt", main =>
+            {
+                ListView rows = Ui.Get<ListView>(main, "ListView_AllMeter");
+                Parameter(main, p =>
+                {
+                    Ui.Get<ListView>(p, "ListView_PowerMeter").Items[0x00].Checked = true;
+                    Ui.Answering(() => Ui.Click(p, "Btn_SetPMIDs"));
+                });
+                Parameter(main, p =>
+                {
+                    Assert.Equal(new[] { 0, 1, 2 }, Ticked(p));
+                    Assert.Equal("( 3 Meters Selected )", Ui.Get<Label>(p, "Label_SelectedCount").Text);
+                });
+                rows.Items[0].ImageIndex = 0;
+                Ui.WaitFor(() => rows.Items[0].ImageIndex == 1);
+                Assert.True(main.Visible);
+                Assert.Equal(new[] { "ID = 0x01", "ID = 0x02" }, rows.Items.Cast<ListViewItem>().Select(i => i.Text));
+                rows.Items[1].Selected = true;
+                Assert.Equal(0x02u, Ui.Get<uint>(main, "Selected_PMID"));
+
+                Ui.Click(main, "Btn_ResetFirmware");
+                Assert.Equal(new[] { "ID = 0x00", "ID = 0x01", "ID = 0x02" }, rows.Items.Cast<ListViewItem>().Select(i => i.Text));
+            });
+        }
+
+        [Fact]
         public void AdvancedDialog_ListsTheMetersAndReadsTheChosenMetersFirmware()
         {
             Ui.WithActivated("Slot1Bus.txt", main =>
