@@ -245,7 +245,7 @@ namespace Power_Meter
         private void timer_Status_Tick(object sender, EventArgs e)
         {
             // Rdata is also used as the output of each per-meter call below. If a meter call
-            // fails, the value left over from the previous call decides that lamp.
+            // fails, that lamp shows image 0, whatever value Rdata holds.
             byte Rdata = 1;
 
             {
@@ -281,12 +281,12 @@ namespace Power_Meter
             // throws if the rows and the count get out of step.
             for (byte i = 0; i < Globals.Main_PMIDCount; i++)
             {
-                I8120PM.I8120PM_GetPowerMeterStatus(Globals.Main_Slot, Globals.Main_PMIDArray[i], ref Rdata);
+                uint ret = I8120PM.I8120PM_GetPowerMeterStatus(Globals.Main_Slot, Globals.Main_PMIDArray[i], ref Rdata);
 
                 ListViewItem vli = ListView_AllMeter.Items[i];
-                if (Rdata != 0)
+                if (ret != 0 || Rdata != 0)
                 {
-                    // A nonzero meter status shows image 0, and zero shows image 1.
+                    // A failed call or a nonzero meter status shows image 0, and zero shows image 1.
                     vli.ImageIndex = 0;
                 }
                 else

@@ -60,6 +60,19 @@ namespace Power_Meter.Tests
         }
 
         [Fact]
+        public void StatusLamps_ShowImage0ForAConfiguredIDThatNoMeterAnswers()
+        {
+            Ui.WithActivated("Slot1Bus.txt", main =>
+            {
+                Assert.Equal(0u, I8120PM.I8120PM_SetPMIDs(1, 2, new byte[] { 0x01, 0x03 }));
+                Ui.Click(main, "Btn_ResetFirmware");
+                ListView list = Ui.Get<ListView>(main, "ListView_AllMeter");
+                Ui.WaitFor(() => list.Items[0].ImageIndex == 1);
+                Assert.Equal(0, list.Items[1].ImageIndex);
+            });
+        }
+
+        [Fact]
         public void PowerValues_OfThePickedMeter_ShowWhileAutoResponseRuns_InTheChosenLanguage()
         {
             Ui.WithActivated("Slot1Bus.txt", main =>
