@@ -112,8 +112,7 @@ namespace Power_Meter.Tests
                         Ui.Answering(() => Ui.Click(p, "Btn_SetPMIDs")));
                 });
                 Ui.Click(main, "Btn_ResetFirmware");
-                Assert.Equal(new[] { "ID = 0x01", "ID = 0x02", "ID = 0x10" },
-                    Ui.Get<ListView>(main, "ListView_AllMeter").Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "ID = 0x01", "ID = 0x02", "ID = 0x10" }, Ui.Rows(main));
 
                 Parameter(main, p =>
                 {
@@ -147,12 +146,12 @@ namespace Power_Meter.Tests
                 rows.Items[0].ImageIndex = 0;
                 Ui.WaitFor(() => rows.Items[0].ImageIndex == 1);
                 Assert.True(main.Visible);
-                Assert.Equal(new[] { "ID = 0x01", "ID = 0x02" }, rows.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "ID = 0x01", "ID = 0x02" }, Ui.Rows(main));
                 rows.Items[1].Selected = true;
                 Assert.Equal(0x02u, Ui.Get<uint>(main, "Selected_PMID"));
 
                 Ui.Click(main, "Btn_ResetFirmware");
-                Assert.Equal(new[] { "ID = 0x00", "ID = 0x01", "ID = 0x02" }, rows.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "ID = 0x00", "ID = 0x01", "ID = 0x02" }, Ui.Rows(main));
             });
         }
 

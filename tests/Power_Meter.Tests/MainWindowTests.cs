@@ -9,11 +9,6 @@ namespace Power_Meter.Tests
     {
         const string NotActive = "I-8120W does not activate!!\nPlease activate I-8120W first!!";
 
-        static string[] Rows(Form_Main main)
-        {
-            return Ui.Get<ListView>(main, "ListView_AllMeter").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
-        }
-
         [Theory]
         [InlineData("zh-TW", 0)]
         [InlineData("zh-CN", 1)]
@@ -38,11 +33,11 @@ namespace Power_Meter.Tests
                 ComboBox slots = Ui.Get<ComboBox>(main, "ComboBox_Slot");
                 slots.SelectedIndex = 2;
                 Ui.Click(main, "Btn_Active");
-                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
+                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Ui.Rows(main));
 
                 slots.SelectedIndex = 0;
                 Assert.Equal(new[] { "When getting PMIDs,an error happened!(1)!" }, Ui.Answering(() => Ui.Click(main, "Btn_Active")));
-                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Rows(main));
+                Assert.Equal(new[] { "ID = 0x07", "ID = 0x03" }, Ui.Rows(main));
             });
         }
 
@@ -101,7 +96,7 @@ namespace Power_Meter.Tests
             {
                 Assert.Equal(0u, I8120PM.I8120PM_SetPMIDs(1, 1, new byte[] { 0x02 }));
                 Ui.Click(main, "Btn_ResetFirmware");
-                Assert.Equal(new[] { "ID = 0x02" }, Rows(main));
+                Assert.Equal(new[] { "ID = 0x02" }, Ui.Rows(main));
             });
         }
 
@@ -114,7 +109,7 @@ namespace Power_Meter.Tests
                     Assert.Equal(new[] { NotActive }, Ui.Answering(() => Ui.Click(main, button)));
                 Assert.Equal(new Form[] { main }, Application.OpenForms.Cast<Form>());
                 Assert.False(Ui.Get<Timer>(main, "timer_Status").Enabled);
-                Assert.Empty(Rows(main));
+                Assert.Empty(Ui.Rows(main));
             });
         }
 

@@ -25,6 +25,14 @@ namespace Power_Meter.Tests
             return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
+        /// <summary>
+        /// The texts of the main window's meter rows, in order.
+        /// </summary>
+        public static string[] Rows(Form_Main main)
+        {
+            return Get<ListView>(main, "ListView_AllMeter").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
         public static void Click(object form, string button)
         {
             Get<Button>(form, button).PerformClick();
