@@ -70,7 +70,8 @@ namespace Power_Meter
             
             this.ComboBox_PowerMeterID.Items.Clear();
             // With no known meters the list stays empty and nothing is selected. The read and
-            // write handlers index Main_PMIDArray by SelectedIndex, so they need a selected entry.
+            // write handlers index Main_PMIDArray by SelectedIndex, so without a selected entry they
+            // do nothing.
             if (Globals.Main_PMIDCount != 0)
             {
                 for (int i = 0; i < Globals.Main_PMIDCount; i++)
@@ -212,6 +213,8 @@ namespace Power_Meter
             UInt16 RatioCT = 0;
             string show_text;
 
+            if (ComboBox_PowerMeterID.SelectedIndex < 0)
+                return;
             // Main_PMIDArray is indexed by list position, which matches the order the constructor
             // filled the list.
             SlaveID = Globals.Main_PMIDArray[ComboBox_PowerMeterID.SelectedIndex];
@@ -287,6 +290,8 @@ namespace Power_Meter
             UInt32 error_code; 	/* Error code returned by the I8120PM_DotNET.I8120PM driver */
             UInt64 response = 0;
             string show_text;
+            if (ComboBox_PowerMeterID.SelectedIndex < 0)
+                return;
             // SlaveID is taken before the confirmation, so the target is the meter selected when
             // the button was pressed.
             byte SlaveID = Globals.Main_PMIDArray[ComboBox_PowerMeterID.SelectedIndex];
@@ -314,9 +319,11 @@ namespace Power_Meter
             /* Parameter Checking */
             try
             {
-                // AsInteger can throw. Each field has its own try so the message names the field
-                // that failed.
+                // AsInteger can throw, and a value past the meter's 16 bits is refused the same way.
+                // Each field has its own try so the message names the field that failed.
                 Meter = EditInteger_MeterRatio.Value.AsInteger;
+                if (Meter > UInt16.MaxValue)
+                    throw new OverflowException();
             }
             catch (Exception err1)
             {
@@ -342,6 +349,8 @@ namespace Power_Meter
             try
             {
                 PT = EditInteger_PTRatio.Value.AsInteger;
+                if (PT > UInt16.MaxValue)
+                    throw new OverflowException();
             }
             catch (Exception err2)
             {
@@ -365,6 +374,8 @@ namespace Power_Meter
             try
             {
                 CT = EditInteger_CTRatio.Value.AsInteger;
+                if (CT > UInt16.MaxValue)
+                    throw new OverflowException();
             }
             catch (Exception err3)
             {
@@ -529,6 +540,8 @@ namespace Power_Meter
             string show_text;
             UInt16 FirmVer = 0;
 
+            if (ComboBox_PowerMeterID.SelectedIndex < 0)
+                return;
             SlaveID = Globals.Main_PMIDArray[ComboBox_PowerMeterID.SelectedIndex];
 
             error_code = I8120PM.I8120PM_GetPMFirmVerCMD(Globals.Main_Slot, SlaveID);

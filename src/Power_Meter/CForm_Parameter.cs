@@ -237,9 +237,10 @@ namespace Power_Meter
             TBox_DLLVer.Text = Str;
 
             //Read Auto Response Time
-            I8120PM_DotNET.I8120PM.I8120PM_GetAutoRespTime(Globals.Main_Slot, ref AutoRespTime);
+            Ret = I8120PM_DotNET.I8120PM.I8120PM_GetAutoRespTime(Globals.Main_Slot, ref AutoRespTime);
             Str = AutoRespTime.ToString();
-            TBox_AutoRespTime.Text = Str;
+            if (Ret == 0)
+                TBox_AutoRespTime.Text = Str;
 
 
             //Read the baudRate
@@ -297,7 +298,9 @@ namespace Power_Meter
             uint Index;
             uint BaudRate;
             // The combo index is sent as the device baud code, which mirrors the mapping used when
-            // reading.
+            // reading. With none chosen, as after a failed read, nothing is sent.
+            if (ComboBox_BaudRate.SelectedIndex < 0)
+                return;
             Index = (uint)ComboBox_BaudRate.SelectedIndex;
             BaudRate = Convert.ToByte(Index);
             Ret = I8120PM_DotNET.I8120PM.I8120PM_SetBaudRate(Globals.Main_Slot, Convert.ToByte(BaudRate));

@@ -65,6 +65,14 @@ namespace Power_Meter.Tests
                         Ui.Answering(() => Ui.Click(p, "Btn_SetBaudRate")));
                 });
                 Parameter(main, p => Assert.Equal(2, Ui.Get<ComboBox>(p, "ComboBox_BaudRate").SelectedIndex));
+
+                // In another slot the baud rate cannot be read, so none is chosen: Set does nothing.
+                Ui.Get<ComboBox>(main, "ComboBox_Slot").SelectedIndex = 1;
+                Assert.Equal(new[] { "Read Baud Rate Error 1" }, Ui.Answering(() => Parameter(main, p =>
+                {
+                    Assert.Equal(-1, Ui.Get<ComboBox>(p, "ComboBox_BaudRate").SelectedIndex);
+                    Ui.Click(p, "Btn_SetBaudRate");
+                })));
             });
         }
 
@@ -168,6 +176,15 @@ namespace Power_Meter.Tests
                     Ui.Click(a, "Button_ReadPowerMeterFirmware");
                     Assert.Equal("Firmware Ver : 0103.0", Ui.Get<Label>(a, "Label_PMFirmwareVersion").Text);
                 });
+
+                // With no meter known, nothing is chosen, and the meter buttons do nothing.
+                Assert.Equal(0u, I8120PM.I8120PM_SetPMIDs(1, 0, new byte[45]));
+                Ui.Click(main, "Btn_ResetFirmware");
+                Advanced(main, a => Assert.Empty(Ui.Answering(() =>
+                {
+                    foreach (string button in new[] { "Button_ReadPowerMeterFirmware", "Button_GetMeterRatio", "Button_SetMeterRatio" })
+                        Ui.Click(a, button);
+                })));
             });
         }
 
@@ -194,6 +211,9 @@ namespace Power_Meter.Tests
                 {
                     SetRatios(a, "2", "x", "75");
                     Assert.Equal(new[] { Confirm, "The PT Ratio ( x ) is not a correct number. \r\n Please check again!!" },
+                        Ui.Answering(() => Ui.Click(a, "Button_SetMeterRatio"), "Yes"));
+                    SetRatios(a, "70000", "200", "75");
+                    Assert.Equal(new[] { Confirm, "The Meter Ratio ( 70000 ) is not a correct number. \r\n Please check again!!" },
                         Ui.Answering(() => Ui.Click(a, "Button_SetMeterRatio"), "Yes"));
                     SetRatios(a, "2", "200", "-5");
                     Assert.Equal(new[] { Confirm, "The CT Ratio ( -5 ) is not a postive number. \r\n Please check again!!" },
