@@ -39,8 +39,9 @@ public class Globals
         string data;
 
         // The folder name is built from the current date, for example LogFiles\2024_03_05\, so
-        // logging after midnight goes to a new folder.
-        FilePathStr = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\";
+        // logging after midnight goes to a new folder. The line's time is read at the same moment.
+        DateTime TimeTemp = DateTime.Now;
+        FilePathStr = @"System_Disk\Ixdafen\LogFiles\" + TimeTemp.ToString("yyyy_MM_dd") + "\\";
         
         //檔案名稱
         string LogPath = FilePathStr + "ErrorLog.txt";
@@ -54,19 +55,23 @@ public class Globals
         else
             NewFile = true;
 
-        // Opened in append mode. Any IO error here escapes to the caller, and the writer is not
-        // closed if a write throws.
+        // Opened in append mode. Any IO error here escapes to the caller, and the writer is
+        // closed even if a write throws.
         StreamWriter Writer = new StreamWriter(LogPath, true, System.Text.Encoding.GetEncoding("big5"));
-
-        if (NewFile)
+        try
         {
-            Writer.WriteLine(" 時   間        Error Message ");
+            if (NewFile)
+            {
+                Writer.WriteLine(" 時   間        Error Message ");
+            }
+
+            data = TimeTemp.ToString("HH:mm:ss") + "   " + Str_ErrorMsg;
+            Writer.WriteLine(data);
         }
-
-        data = DateTime.Now.ToString("HH:mm:ss") + "   " + Str_ErrorMsg;
-        Writer.WriteLine(data);
-
-        Writer.Close();
+        finally
+        {
+            Writer.Close();
+        }
     }
 
     /// <summary>
@@ -94,18 +99,21 @@ public class Globals
             NewFile = true;
 
         StreamWriter Writer = new StreamWriter(LogPath, true, System.Text.Encoding.GetEncoding("big5"));
-
-        if (NewFile)
+        try
         {
-            Writer.WriteLine(" 時   間        電 話 號 碼        簡 訊 內 容 ");
+            if (NewFile)
+            {
+                Writer.WriteLine(" 時   間        電 話 號 碼        簡 訊 內 容 ");
+            }
+
+            // The time is taken from TimeTemp, so it matches the day of the file.
+            data = TimeTemp.ToString("HH:mm:ss") + "        " + PhoneStr + "     " + MSG;
+            Writer.WriteLine(data);
         }
-
-        // The time is read again here rather than taken from TimeTemp, so a line written just
-        // after midnight can carry the next day's time inside the previous day's file.
-        data = DateTime.Now.ToString("HH:mm:ss") + "        " + PhoneStr + "     " + MSG;
-        Writer.WriteLine(data);
-
-        Writer.Close();
+        finally
+        {
+            Writer.Close();
+        }
     }
     #endregion
 
@@ -179,36 +187,45 @@ public class Globals
     /// </summary>
     public static void LogMessage(string MSG)
     {
-        // If anything between here and ReleaseMutex throws, the mutex is never released, and later
-        // callers on other threads block.
+        // The mutex is released even if anything before ReleaseMutex throws, so later callers on
+        // other threads do not block.
         LogMessageMutex.WaitOne();
+        try
+        {
+            string LogData;
+            string LogPath;
+            bool NewFile = false;
+            string FilePathStr;
 
-        string LogData;
-        string LogPath;
-        bool NewFile = false;
-        string FilePathStr;
+            DateTime TimeTemp = DateTime.Now;
+            FilePathStr = @"System_Disk\Ixdafen\LogFiles\" + TimeTemp.ToString("yyyy_MM_dd") + "\\";
 
-        FilePathStr = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\";
+            //檔案名稱
+            LogPath = FilePathStr + "GeneralLog.txt";
 
-        //檔案名稱
-        LogPath = FilePathStr + "GeneralLog.txt";
+            if (!Directory.Exists(FilePathStr))
+                Directory.CreateDirectory(FilePathStr);
 
-        if (!Directory.Exists(FilePathStr))
-            Directory.CreateDirectory(FilePathStr);
+            //檢查檔案是否存在
+            if (File.Exists(LogPath))
+                NewFile = false;
+            else
+                NewFile = true;
 
-        //檢查檔案是否存在
-        if (File.Exists(LogPath))
-            NewFile = false;
-        else
-            NewFile = true;
-
-        StreamWriter Writer = new StreamWriter(LogPath, true, System.Text.Encoding.GetEncoding("big5"));
-
-        LogData = DateTime.Now.ToString("HH:mm:ss") + " --- " + MSG;
-        Writer.WriteLine(LogData);
-
-        Writer.Close();
-
-        LogMessageMutex.ReleaseMutex();
+            StreamWriter Writer = new StreamWriter(LogPath, true, System.Text.Encoding.GetEncoding("big5"));
+            try
+            {
+                LogData = TimeTemp.ToString("HH:mm:ss") + " --- " + MSG;
+                Writer.WriteLine(LogData);
+            }
+            finally
+            {
+                Writer.Close();
+            }
+        }
+        finally
+        {
+            LogMessageMutex.ReleaseMutex();
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace Power_Meter.Tests
@@ -65,6 +66,17 @@ namespace Power_Meter.Tests
             Assert.Equal(2, lines.Length);
             Assert.Matches(Time + " --- 啟用電錶$", lines[0]);
             Assert.Matches(Time + " --- second$", lines[1]);
+
+            // A write that fails leaves the log free for the other threads.
+            string log = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\GeneralLog.txt";
+            File.Delete(log);
+            Directory.CreateDirectory(log);
+            Assert.ThrowsAny<Exception>(() => Globals.LogMessage("lost"));
+            Directory.Delete(log);
+            Thread other = new Thread(() => Globals.LogMessage("third")) { IsBackground = true };
+            other.Start();
+            Assert.True(other.Join(5000));
+            Assert.Matches(Time + " --- third$", Assert.Single(Read("GeneralLog.txt")));
         }
 
         [Fact]
