@@ -217,11 +217,13 @@ namespace Power_Meter
             int Xpos, Ypos;
 
             // Centres the dialog on the main form. For example, a 640 wide form and a 400 wide
-            // dialog give Xpos = 120. A dialog larger than the form gives a negative offset.
-            Xpos = (this.Size.Width - Form_Parameter.Size.Width) / 2;
-            Ypos = (this.Size.Height - Form_Parameter.Size.Height) / 2;
+            // dialog put the dialog 120 right of the form's left edge. A dialog larger than the
+            // form gives a negative offset.
+            Xpos = this.Location.X + (this.Size.Width - Form_Parameter.Size.Width) / 2;
+            Ypos = this.Location.Y + (this.Size.Height - Form_Parameter.Size.Height) / 2;
             Form_Parameter.Location = new Point(Xpos, Ypos);
             Form_Parameter.ShowDialog();
+            Form_Parameter.Dispose();
         }
 
         private void Form_Main_Closed(object sender, EventArgs e)
@@ -479,10 +481,11 @@ namespace Power_Meter
             Form_AdvancedParameter = new CForm_AdvancedParameter();
             int Xpos, Ypos;
 
-            Xpos = (this.Size.Width - Form_AdvancedParameter.Size.Width) / 2;
-            Ypos = (this.Size.Height - Form_AdvancedParameter.Size.Height) / 2;
+            Xpos = this.Location.X + (this.Size.Width - Form_AdvancedParameter.Size.Width) / 2;
+            Ypos = this.Location.Y + (this.Size.Height - Form_AdvancedParameter.Size.Height) / 2;
             Form_AdvancedParameter.Location = new Point(Xpos, Ypos);
             Form_AdvancedParameter.ShowDialog();
+            Form_AdvancedParameter.Dispose();
         }
     }
 }
