@@ -27,10 +27,14 @@ namespace Power_Meter.Tests
             Directory.Delete(folder, true);
         }
 
+        static string LogPath(string file)
+        {
+            return @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\" + file;
+        }
+
         static string[] Read(string file)
         {
-            string path = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\" + file;
-            return File.ReadAllLines(path, Encoding.GetEncoding("big5"));
+            return File.ReadAllLines(LogPath(file), Encoding.GetEncoding("big5"));
         }
 
         [Fact]
@@ -68,7 +72,7 @@ namespace Power_Meter.Tests
             Assert.Matches(Time + " --- second$", lines[1]);
 
             // A write that fails leaves the log free for the other threads.
-            string log = @"System_Disk\Ixdafen\LogFiles\" + DateTime.Now.ToString("yyyy_MM_dd") + "\\GeneralLog.txt";
+            string log = LogPath("GeneralLog.txt");
             File.Delete(log);
             Directory.CreateDirectory(log);
             Assert.ThrowsAny<Exception>(() => Globals.LogMessage("lost"));
